@@ -8,7 +8,6 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         __ENCAddToList(this);
         InitializeComponent();
     }
-    [global::System.Diagnostics.DebuggerNonUserCode()]
     private static global::System.Collections.Generic.List<global::System.WeakReference> __ENCList = new global::System.Collections.Generic.List<global::System.WeakReference>();
     [global::System.Diagnostics.DebuggerNonUserCode()]
     private static void __ENCAddToList(object value) {

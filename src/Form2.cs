@@ -2724,9 +2724,17 @@ namespace WindowsApplication1
 			// full-precision number, unlike the " 0.000" boxes.
 			this.TextBox29.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox36.Text) * global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox15.Text));
 			this.TextBox30.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox36.Text) * global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox16.Text));
-			// Taxable amount is TextBox28 minus the two insurance amounts. TextBox28 is only
-			// assigned near the end of this method, so this line uses whatever TextBox28 held
-			// before this click.
+			// The overtime total adds the three overtime pay boxes just computed.
+			this.TextBox32.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox12.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox13.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox14.Text));
+			// The allowance total adds every allowance input in GroupBox2.
+			this.TextBox33.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox5.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox6.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox7.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox8.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox15.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox16.Text));
+			// The deduction total adds the four computed deductions and the three entered ones.
+			this.TextBox34.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox24.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox25.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox26.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox27.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox21.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox22.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox23.Text));
+			// Gross pay = base + overtime + allowances − deductions. The taxable line below reads
+			// it.
+			this.TextBox28.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox36.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox32.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox33.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox34.Text));
+			// Taxable amount is TextBox28, the gross pay just computed, minus the two insurance
+			// amounts.
 			this.TextBox38.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox28.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox29.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox30.Text));
 			// obj starts as the taxable text. The VB object operators below convert it to a number
 			// when they compare or subtract.
@@ -2798,7 +2806,7 @@ namespace WindowsApplication1
 										flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(right, 80000, false);
 										if (flag)
 										{
-											obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.45), 13508);
+											obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.45), 13505);
 										}
 									}
 								}
@@ -2809,15 +2817,6 @@ namespace WindowsApplication1
 				// Tax is shown in the same " 0.000" form as the other derived amounts.
 				this.TextBox31.Text = global::Microsoft.VisualBasic.Strings.Format(obj, " 0.000");
 			}
-			// The overtime total adds the three overtime pay boxes just computed.
-			this.TextBox32.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox12.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox13.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox14.Text));
-			// The allowance total adds every allowance input in GroupBox2.
-			this.TextBox33.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox5.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox6.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox7.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox8.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox15.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox16.Text));
-			// The deduction total adds the four computed deductions and the three entered ones.
-			this.TextBox34.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox24.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox25.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox26.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox27.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox21.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox22.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox23.Text));
-			// Gross pay = base + overtime + allowances − deductions. This is the value the taxable
-			// line above reads on the following click.
-			this.TextBox28.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox36.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox32.Text) + global::Microsoft.VisualBasic.Conversion.Val(this.TextBox33.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox34.Text));
 			// Net pay = gross − both insurance amounts − tax. It reads TextBox31 as just written,
 			// including its leading space, which Val ignores.
 			this.TextBox35.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox28.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox29.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox30.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox31.Text));
