@@ -8,23 +8,8 @@ public partial class AboutBox1 : global::System.Windows.Forms.Form {
         InitializeComponent();
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCode()]
-    protected override void Dispose(bool disposing) {
-        try {
-            if (disposing && components != null) {
-                components.Dispose();
-            }
-        } finally {
-            base.Dispose(disposing);
-        }
-    }
-    
-    // Required by the Windows Form Designer
-    private global::System.ComponentModel.IContainer components;
-    
     [global::System.Diagnostics.DebuggerStepThrough()]
     private void InitializeComponent() {
-        this.components = new System.ComponentModel.Container();
         this.LabelProductName = new global::System.Windows.Forms.Label();
         this.LabelVersion = new global::System.Windows.Forms.Label();
         this.OKButton = new global::System.Windows.Forms.Button();

@@ -8,23 +8,8 @@ public partial class Form3 : global::System.Windows.Forms.Form {
         InitializeComponent();
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCode()]
-    protected override void Dispose(bool disposing) {
-        try {
-            if (disposing && components != null) {
-                components.Dispose();
-            }
-        } finally {
-            base.Dispose(disposing);
-        }
-    }
-    
-    // Required by the Windows Form Designer
-    private global::System.ComponentModel.IContainer components;
-    
     [global::System.Diagnostics.DebuggerStepThrough()]
     private void InitializeComponent() {
-        this.components = new System.ComponentModel.Container();
         this.TextBox1 = new global::System.Windows.Forms.TextBox();
         this.TextBox4 = new global::System.Windows.Forms.TextBox();
         this.TextBox5 = new global::System.Windows.Forms.TextBox();
