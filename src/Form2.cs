@@ -355,6 +355,7 @@ namespace WindowsApplication1
 		public Form2()
 		{
 			base.Load += new global::System.EventHandler(this.Form2_Load);
+			base.FormClosed += new global::System.Windows.Forms.FormClosedEventHandler(this.Form2_FormClosed);
 			global::WindowsApplication1.Form2.__ENCAddToList(this);
 			this.InitializeComponent();
 		}
@@ -2667,6 +2668,15 @@ namespace WindowsApplication1
 			// cycle takes 200 ms.
 			this.Timer1.Enabled = true;
 			this.Timer1.Interval = 100;
+		}
+
+		/// <summary>
+		/// Form2_Load leaves Form3 open but hidden, and the program ends only when every form has
+		/// closed, so closing this window disposes Form3 too.
+		/// </summary>
+		private void Form2_FormClosed(object sender, global::System.Windows.Forms.FormClosedEventArgs e)
+		{
+			global::WindowsApplication1.My.MyProject.Forms.Form3.Dispose();
 		}
 
 		/// <summary>

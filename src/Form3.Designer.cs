@@ -5,6 +5,7 @@ public partial class Form3 : global::System.Windows.Forms.Form {
     [global::System.Diagnostics.DebuggerNonUserCode()]
     public Form3() {
         this.Load += new System.EventHandler(Form3_Load);
+        this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(Form3_FormClosing);
         InitializeComponent();
     }
     

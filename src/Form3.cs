@@ -15,6 +15,16 @@ namespace WindowsApplication1
             TextBox15.Text = "0.08";
             TextBox16.Text = "0.02";
         }
+        private void Form3_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The close button does what 返回 does: closing would lose the settings and leave no
+            // window open, since Form2 is hidden while they show.
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Button1_Click(sender, e);
+            }
+        }
         private void Button1_Click(object sender, EventArgs e)
         {
             // Form2 is hidden while the settings show, so this is the way back to it.

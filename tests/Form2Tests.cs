@@ -74,6 +74,18 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void ClosingTheCalculatorLeavesNoFormOpen()
+        {
+            Ui.Run(() =>
+            {
+                Form2 f = MyProject.Forms.Form2;
+                f.Show();
+                f.Close();
+                Assert.Empty(Application.OpenForms);
+            });
+        }
+
+        [Fact]
         public void NoticeBlinksLimeThenRed()
         {
             Ui.Run(() =>

@@ -24,6 +24,12 @@ namespace WindowsApplication1.Tests
                 Assert.True(f.Visible);
                 Assert.False(settings.Visible);
 
+                // The close button goes back the same way and keeps what was entered.
+                f.Button2.PerformClick();
+                settings.Close();
+                Assert.True(f.Visible);
+                Assert.False(settings.Visible);
+
                 f.Button1.PerformClick();
                 Assert.Equal(" 800.000", f.TextBox12.Text); // 10 h x 40 x 2
             });
