@@ -14,21 +14,18 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         lock (__ENCList) {
             if (__ENCList.Count == __ENCList.Capacity) {
                 // Perform cleanup of any dead references
-                int num = 0;
-                int num2 = __ENCList.Count - 1;
+                int liveCount = 0;
 
-                for (int i = 0; i <= num2; i++) {
-                    global::System.WeakReference weakReference = __ENCList[i];
-
-                    if (weakReference.IsAlive) {
-                        if ((i != num))
-                            __ENCList[num] = __ENCList[i];
+                for (int i = 0; i < __ENCList.Count; i++) {
+                    if (__ENCList[i].IsAlive) {
+                        if (i != liveCount)
+                            __ENCList[liveCount] = __ENCList[i];
                         
-                        num += 1;
+                        liveCount += 1;
                     }
                 }
 
-                __ENCList.RemoveRange(num, (__ENCList.Count - num));
+                __ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
                 __ENCList.Capacity = __ENCList.Count;
             }
 

@@ -368,39 +368,28 @@ namespace WindowsApplication1
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		private static void __ENCAddToList(object value)
 		{
-			global::System.Collections.Generic.List<global::System.WeakReference> list = global::WindowsApplication1.Form2.__ENCList;
-			global::System.Threading.Monitor.Enter(list);
-			try
+			lock (__ENCList)
 			{
-				bool flag = global::WindowsApplication1.Form2.__ENCList.Count == global::WindowsApplication1.Form2.__ENCList.Capacity;
-				if (flag)
+				if (__ENCList.Count == __ENCList.Capacity)
 				{
-					int num = 0;
-					int num2 = global::WindowsApplication1.Form2.__ENCList.Count - 1;
-					// Two-index compaction: live entries slide down to position num, keeping their
-					// order. Everything from num onward is then removed.
-					for (int i = 0; i <= num2; i++)
+					int liveCount = 0;
+					// Two-index compaction: live entries slide down to position liveCount, keeping
+					// their order. Everything from liveCount onward is then removed.
+					for (int i = 0; i < __ENCList.Count; i++)
 					{
-						global::System.WeakReference weakReference = global::WindowsApplication1.Form2.__ENCList[i];
-						flag = weakReference.IsAlive;
-						if (flag)
+						if (__ENCList[i].IsAlive)
 						{
-							bool flag2 = i != num;
-							if (flag2)
+							if (i != liveCount)
 							{
-								global::WindowsApplication1.Form2.__ENCList[num] = global::WindowsApplication1.Form2.__ENCList[i];
+								__ENCList[liveCount] = __ENCList[i];
 							}
-							num++;
+							liveCount++;
 						}
 					}
-					global::WindowsApplication1.Form2.__ENCList.RemoveRange(num, global::WindowsApplication1.Form2.__ENCList.Count - num);
-					global::WindowsApplication1.Form2.__ENCList.Capacity = global::WindowsApplication1.Form2.__ENCList.Count;
+					__ENCList.RemoveRange(liveCount, __ENCList.Count - liveCount);
+					__ENCList.Capacity = __ENCList.Count;
 				}
-				global::WindowsApplication1.Form2.__ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
-			}
-			finally
-			{
-				global::System.Threading.Monitor.Exit(list);
+				__ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
 			}
 		}
 
