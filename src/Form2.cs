@@ -402,8 +402,7 @@ namespace WindowsApplication1
 		{
 			try
 			{
-				bool flag = disposing && this.components != null;
-				if (flag)
+				if (disposing && this.components != null)
 				{
 					this.components.Dispose();
 				}
@@ -2357,14 +2356,12 @@ namespace WindowsApplication1
 				// to the new one. Reassigning the property moves the Click wiring, and null leaves
 				// it unwired. Delegate equality lets the fresh delegate remove the earlier one.
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Button1_Click);
-				bool flag = this._Button1 != null;
-				if (flag)
+				if (this._Button1 != null)
 				{
 					this._Button1.Click -= value2;
 				}
 				this._Button1 = value;
-				flag = (this._Button1 != null);
-				if (flag)
+				if (this._Button1 != null)
 				{
 					this._Button1.Click += value2;
 				}
@@ -2383,14 +2380,12 @@ namespace WindowsApplication1
 			set
 			{
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Button2_Click);
-				bool flag = this._Button2 != null;
-				if (flag)
+				if (this._Button2 != null)
 				{
 					this._Button2.Click -= value2;
 				}
 				this._Button2 = value;
-				flag = (this._Button2 != null);
-				if (flag)
+				if (this._Button2 != null)
 				{
 					this._Button2.Click += value2;
 				}
@@ -2409,14 +2404,12 @@ namespace WindowsApplication1
 			set
 			{
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Button3_Click);
-				bool flag = this._Button3 != null;
-				if (flag)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click -= value2;
 				}
 				this._Button3 = value;
-				flag = (this._Button3 != null);
-				if (flag)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click += value2;
 				}
@@ -2435,14 +2428,12 @@ namespace WindowsApplication1
 			set
 			{
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Button4_Click);
-				bool flag = this._Button4 != null;
-				if (flag)
+				if (this._Button4 != null)
 				{
 					this._Button4.Click -= value2;
 				}
 				this._Button4 = value;
-				flag = (this._Button4 != null);
-				if (flag)
+				if (this._Button4 != null)
 				{
 					this._Button4.Click += value2;
 				}
@@ -2581,14 +2572,12 @@ namespace WindowsApplication1
 			set
 			{
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Label61_Click);
-				bool flag = this._Label61 != null;
-				if (flag)
+				if (this._Label61 != null)
 				{
 					this._Label61.Click -= value2;
 				}
 				this._Label61 = value;
-				flag = (this._Label61 != null);
-				if (flag)
+				if (this._Label61 != null)
 				{
 					this._Label61.Click += value2;
 				}
@@ -2624,14 +2613,12 @@ namespace WindowsApplication1
 				// Same rewiring for the timer's Tick, so Timer1_Tick runs only for the timer
 				// currently assigned.
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Timer1_Tick);
-				bool flag = this._Timer1 != null;
-				if (flag)
+				if (this._Timer1 != null)
 				{
 					this._Timer1.Tick -= value2;
 				}
 				this._Timer1 = value;
-				flag = (this._Timer1 != null);
-				if (flag)
+				if (this._Timer1 != null)
 				{
 					this._Timer1.Tick += value2;
 				}
@@ -2740,8 +2727,7 @@ namespace WindowsApplication1
 			object obj = this.TextBox38.Text;
 			// Form3.TextBox4 is the threshold. At or below it the tax is 0. Above it only the
 			// excess goes through the table.
-			bool flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(obj, global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox4.Text), false);
-			if (flag)
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(obj, global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox4.Text), false))
 			{
 				this.TextBox31.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
 			}
@@ -2754,23 +2740,20 @@ namespace WindowsApplication1
 				// Every bracket uses rate × excess − quick deduction. The quick deduction makes
 				// each band continuous with the one before it: at 1500, both 1500 × 0.03 and 1500
 				// × 0.1 − 105 give 45.
-				flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 1500, false);
-				if (flag)
+				if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 1500, false))
 				{
 					obj = global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.03);
 				}
 				else
 				{
-					flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 4500, false);
-					if (flag)
+					if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 4500, false))
 					{
 						// For example, an excess of 3000 gives 3000 × 0.1 − 105 = 195.
 						obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.1), 105);
 					}
 					else
 					{
-						flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 9000, false);
-						if (flag)
+						if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 9000, false))
 						{
 							// For example, an excess of 9000 gives 9000 × 0.2 − 555 = 1245, which
 							// matches the 25% line at 9000 (2250 − 1005).
@@ -2778,22 +2761,19 @@ namespace WindowsApplication1
 						}
 						else
 						{
-							flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 35000, false);
-							if (flag)
+							if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 35000, false))
 							{
 								obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.25), 1005);
 							}
 							else
 							{
-								flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 55000, false);
-								if (flag)
+								if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 55000, false))
 								{
 									obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.3), 2755);
 								}
 								else
 								{
-									flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 80000, false);
-									if (flag)
+									if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 80000, false))
 									{
 										obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.35), 5505);
 									}
@@ -2802,8 +2782,7 @@ namespace WindowsApplication1
 										// Every value over 80000 reaches this branch. A NaN excess
 										// fails all the tests, leaves obj unchanged, and the
 										// excess itself is then shown as the tax.
-										flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(right, 80000, false);
-										if (flag)
+										if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(right, 80000, false))
 										{
 											obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.45), 13505);
 										}
@@ -2836,8 +2815,7 @@ namespace WindowsApplication1
 		/// </summary>
 		private void Timer1_Tick(object sender, global::System.EventArgs e)
 		{
-			bool flag = this.blinkRed;
-			if (flag)
+			if (this.blinkRed)
 			{
 				this.Label62.ForeColor = global::System.Drawing.Color.Red;
 			}
