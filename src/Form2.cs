@@ -2722,69 +2722,69 @@ namespace WindowsApplication1
 			// Taxable amount is TextBox28, the gross pay just computed, minus the two insurance
 			// amounts.
 			this.TextBox38.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.Conversion.Val(this.TextBox28.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox29.Text) - global::Microsoft.VisualBasic.Conversion.Val(this.TextBox30.Text));
-			// obj starts as the taxable text. The VB object operators below convert it to a number
-			// when they compare or subtract.
-			object obj = this.TextBox38.Text;
+			// amount starts as the taxable text. The VB object operators below convert it to a
+			// number when they compare or subtract.
+			object amount = this.TextBox38.Text;
 			// Form3.TextBox4 is the threshold. At or below it the tax is 0. Above it only the
 			// excess goes through the table.
-			if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(obj, global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox4.Text), false))
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(amount, global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox4.Text), false))
 			{
 				this.TextBox31.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
 			}
 			else
 			{
-				// obj now holds the excess over the threshold. right keeps that same value for all
-				// the bracket tests, while obj is overwritten with the tax.
-				obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(obj, global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox4.Text));
-				object right = obj;
+				// amount now holds the excess over the threshold. excess keeps that same value for
+				// all the bracket tests, while amount is overwritten with the tax.
+				amount = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(amount, global::Microsoft.VisualBasic.Conversion.Val(global::WindowsApplication1.My.MyProject.Forms.Form3.TextBox4.Text));
+				object excess = amount;
 				// Every bracket uses rate × excess − quick deduction. The quick deduction makes
 				// each band continuous with the one before it: at 1500, both 1500 × 0.03 and 1500
 				// × 0.1 − 105 give 45.
-				if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 1500, false))
+				if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(excess, 1500, false))
 				{
-					obj = global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.03);
+					amount = global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(amount, 0.03);
 				}
 				else
 				{
-					if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 4500, false))
+					if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(excess, 4500, false))
 					{
 						// For example, an excess of 3000 gives 3000 × 0.1 − 105 = 195.
-						obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.1), 105);
+						amount = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(amount, 0.1), 105);
 					}
 					else
 					{
-						if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 9000, false))
+						if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(excess, 9000, false))
 						{
 							// For example, an excess of 9000 gives 9000 × 0.2 − 555 = 1245, which
 							// matches the 25% line at 9000 (2250 − 1005).
-							obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.2), 555);
+							amount = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(amount, 0.2), 555);
 						}
 						else
 						{
-							if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 35000, false))
+							if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(excess, 35000, false))
 							{
-								obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.25), 1005);
+								amount = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(amount, 0.25), 1005);
 							}
 							else
 							{
-								if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 55000, false))
+								if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(excess, 55000, false))
 								{
-									obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.3), 2755);
+									amount = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(amount, 0.3), 2755);
 								}
 								else
 								{
-									if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(right, 80000, false))
+									if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectLessEqual(excess, 80000, false))
 									{
-										obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.35), 5505);
+										amount = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(amount, 0.35), 5505);
 									}
 									else
 									{
 										// Every value over 80000 reaches this branch. A NaN excess
-										// fails all the tests, leaves obj unchanged, and the
+										// fails all the tests, leaves amount unchanged, and the
 										// excess itself is then shown as the tax.
-										if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(right, 80000, false))
+										if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(excess, 80000, false))
 										{
-											obj = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(obj, 0.45), 13505);
+											amount = global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(amount, 0.45), 13505);
 										}
 									}
 								}
@@ -2793,7 +2793,7 @@ namespace WindowsApplication1
 					}
 				}
 				// Tax is shown in the same " 0.000" form as the other derived amounts.
-				this.TextBox31.Text = global::Microsoft.VisualBasic.Strings.Format(obj, " 0.000");
+				this.TextBox31.Text = global::Microsoft.VisualBasic.Strings.Format(amount, " 0.000");
 			}
 			// Net pay = gross − both insurance amounts − tax. It reads TextBox31 as just written,
 			// including its leading space, which Val ignores.
