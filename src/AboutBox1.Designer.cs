@@ -59,13 +59,13 @@ public partial class AboutBox1 : global::System.Windows.Forms.Form {
         get { return this._OKButton; }
         [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            global::System.EventHandler value2 = new global::System.EventHandler(OKButton_Click);
+            global::System.EventHandler handler = new global::System.EventHandler(OKButton_Click);
             if (this._OKButton != null) {
-                this._OKButton.Click -= value2;
+                this._OKButton.Click -= handler;
             }
             this._OKButton = value;
             if (this._OKButton != null) {
-                this._OKButton.Click += value2;
+                this._OKButton.Click += handler;
             }
         }
     }

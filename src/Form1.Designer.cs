@@ -73,13 +73,13 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         get { return this._Timer1; }
         [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            global::System.EventHandler value2 = new global::System.EventHandler(Timer1_Tick);
+            global::System.EventHandler handler = new global::System.EventHandler(Timer1_Tick);
             if (this._Timer1 != null) {
-                this._Timer1.Tick -= value2;
+                this._Timer1.Tick -= handler;
             }
             this._Timer1 = value;
             if (this._Timer1 != null) {
-                this._Timer1.Tick += value2;
+                this._Timer1.Tick += handler;
             }
         }
     }

@@ -2355,15 +2355,15 @@ namespace WindowsApplication1
 				// Each WithEvents setter detaches the handler from the old control and attaches it
 				// to the new one. Reassigning the property moves the Click wiring, and null leaves
 				// it unwired. Delegate equality lets the fresh delegate remove the earlier one.
-				global::System.EventHandler value2 = new global::System.EventHandler(this.Button1_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button1_Click);
 				if (this._Button1 != null)
 				{
-					this._Button1.Click -= value2;
+					this._Button1.Click -= handler;
 				}
 				this._Button1 = value;
 				if (this._Button1 != null)
 				{
-					this._Button1.Click += value2;
+					this._Button1.Click += handler;
 				}
 			}
 		}
@@ -2379,15 +2379,15 @@ namespace WindowsApplication1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value2 = new global::System.EventHandler(this.Button2_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button2_Click);
 				if (this._Button2 != null)
 				{
-					this._Button2.Click -= value2;
+					this._Button2.Click -= handler;
 				}
 				this._Button2 = value;
 				if (this._Button2 != null)
 				{
-					this._Button2.Click += value2;
+					this._Button2.Click += handler;
 				}
 			}
 		}
@@ -2403,15 +2403,15 @@ namespace WindowsApplication1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value2 = new global::System.EventHandler(this.Button3_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button3_Click);
 				if (this._Button3 != null)
 				{
-					this._Button3.Click -= value2;
+					this._Button3.Click -= handler;
 				}
 				this._Button3 = value;
 				if (this._Button3 != null)
 				{
-					this._Button3.Click += value2;
+					this._Button3.Click += handler;
 				}
 			}
 		}
@@ -2427,15 +2427,15 @@ namespace WindowsApplication1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value2 = new global::System.EventHandler(this.Button4_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Button4_Click);
 				if (this._Button4 != null)
 				{
-					this._Button4.Click -= value2;
+					this._Button4.Click -= handler;
 				}
 				this._Button4 = value;
 				if (this._Button4 != null)
 				{
-					this._Button4.Click += value2;
+					this._Button4.Click += handler;
 				}
 			}
 		}
@@ -2571,15 +2571,15 @@ namespace WindowsApplication1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler value2 = new global::System.EventHandler(this.Label61_Click);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Label61_Click);
 				if (this._Label61 != null)
 				{
-					this._Label61.Click -= value2;
+					this._Label61.Click -= handler;
 				}
 				this._Label61 = value;
 				if (this._Label61 != null)
 				{
-					this._Label61.Click += value2;
+					this._Label61.Click += handler;
 				}
 			}
 		}
@@ -2612,15 +2612,15 @@ namespace WindowsApplication1
 			{
 				// Same rewiring for the timer's Tick, so Timer1_Tick runs only for the timer
 				// currently assigned.
-				global::System.EventHandler value2 = new global::System.EventHandler(this.Timer1_Tick);
+				global::System.EventHandler handler = new global::System.EventHandler(this.Timer1_Tick);
 				if (this._Timer1 != null)
 				{
-					this._Timer1.Tick -= value2;
+					this._Timer1.Tick -= handler;
 				}
 				this._Timer1 = value;
 				if (this._Timer1 != null)
 				{
-					this._Timer1.Tick += value2;
+					this._Timer1.Tick += handler;
 				}
 			}
 		}

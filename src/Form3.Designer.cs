@@ -86,13 +86,13 @@ public partial class Form3 : global::System.Windows.Forms.Form {
         get { return this._Button1; }
         [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            global::System.EventHandler value2 = new global::System.EventHandler(Button1_Click);
+            global::System.EventHandler handler = new global::System.EventHandler(Button1_Click);
             if (this._Button1 != null) {
-                this._Button1.Click -= value2;
+                this._Button1.Click -= handler;
             }
             this._Button1 = value;
             if (this._Button1 != null) {
-                this._Button1.Click += value2;
+                this._Button1.Click += handler;
             }
         }
     }
