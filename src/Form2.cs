@@ -344,7 +344,6 @@ namespace WindowsApplication1
 		/// </summary>
 		private static global::System.Collections.Generic.List<global::System.WeakReference> __ENCList = new global::System.Collections.Generic.List<global::System.WeakReference>();
 
-		[global::System.Runtime.CompilerServices.SpecialName]
 		private bool blinkRed;
 
 		/// <summary>
