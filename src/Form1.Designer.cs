@@ -62,7 +62,7 @@ public partial class Form1 : global::System.Windows.Forms.Form {
         //
         resources.ApplyResources(this, "$this");
         this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
-        this.BackgroundImage = global::WindowsApplication1.My.Resources.Resources._1;
+        this.BackgroundImage = global::WindowsApplication1.My.Resources.Resources.Splash;
         this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.None;
         this.Name = "Form1";
         this.Opacity = 0.7;

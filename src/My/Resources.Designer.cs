@@ -18,9 +18,9 @@ namespace WindowsApplication1.My.Resources
             }
         }
         // The splash picture (a blank placeholder, see the README).
-        internal static Bitmap _1
+        internal static Bitmap Splash
         {
-            get { return (Bitmap)ResourceManager.GetObject("1"); }
+            get { return (Bitmap)ResourceManager.GetObject("Splash"); }
         }
     }
 }
